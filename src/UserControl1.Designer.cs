@@ -2,6 +2,7 @@ namespace Ch12_CreateAControlFromScratch
 {
     public partial class UserControl1 : System.Windows.Forms.UserControl
     {
+        private System.ComponentModel.IContainer components = null;
 
         //UserControl overrides dispose to clean up the component list.
         protected override void Dispose(bool disposing)
@@ -19,6 +20,10 @@ namespace Ch12_CreateAControlFromScratch
         private void InitializeComponent()
         {
             this.Name = "UserControl1";
+            this.Load += this.UserControl1_Load;
+            this.MouseDown += this.UserControl1_MouseDown;
+            this.MouseUp += this.UserControl1_MouseUp;
+            this.Paint += this.UserControl1_Paint;
         }
     }
 }

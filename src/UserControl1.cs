@@ -6,6 +6,13 @@ namespace Ch12_CreateAControlFromScratch
 {
     public partial class UserControl1 : System.Windows.Forms.UserControl
     {
+        private bool pressed;
+        private string dispText;
+
+        public UserControl1()
+        {
+            InitializeComponent();
+        }
 
         private void UserControl1_Load(object sender, System.EventArgs e)
         {
@@ -22,6 +29,12 @@ namespace Ch12_CreateAControlFromScratch
         {
             pressed = false;
             this.Invalidate();
+        }
+
+        private void UserControl1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+            System.Windows.Forms.ControlPaint.DrawButton(e.Graphics, this.ClientRectangle, pressed ? System.Windows.Forms.ButtonState.Pushed : System.Windows.Forms.ButtonState.Normal);
+            System.Windows.Forms.TextRenderer.DrawText(e.Graphics, dispText, this.Font, this.ClientRectangle, this.ForeColor);
         }
 
         public string DisplayText
